@@ -1,0 +1,9 @@
+namespace MelsaZo.Models
+{
+    /// <summary>
+    /// 合同
+    /// </summary>
+    public class Contract : BaseTable
+    {
+    }
+}

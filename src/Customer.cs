@@ -1,0 +1,9 @@
+namespace MelsaZo.Models
+{
+    /// <summary>
+    /// 客户
+    /// </summary>
+    public class Customer : BaseTable
+    {
+    }
+}

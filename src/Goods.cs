@@ -1,0 +1,9 @@
+namespace MelsaZo.Models
+{
+    /// <summary>
+    /// 货物
+    /// </summary>
+    public class Goods : BaseTable
+    {
+    }
+}

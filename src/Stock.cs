@@ -1,0 +1,9 @@
+namespace MelsaZo.Models
+{
+    /// <summary>
+    /// 仓库
+    /// </summary>
+    public class Stock : BaseTable
+    {
+    }
+}
