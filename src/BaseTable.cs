@@ -9,7 +9,6 @@ namespace MelsaZo.Models
         /// <summary>
         /// 主键
         /// </summary>
-        [MaxLength(40)]
         public string ID { get; set; }
     }
 }
