@@ -20,7 +20,12 @@ foreach (var notice in notices)
         continue;
     }
     IDocument<WorkNotify> document = notice;
-    Print(notice.ID, "save", await document.SaveAsync(store, user, EditMethod.Insert));
+    var saved = await document.SaveAsync(store, user, EditMethod.Insert);
+    Print(notice.ID, "save", saved);
+    if (!saved.Item1)
+    {
+        continue;
+    }
     Print(notice.ID, "confirm", await document.ConfirmAsync(store, user));
     Print(notice.ID, "finish", await ((IFinish)notice).FinishAsync(store, user));
 }
@@ -32,7 +37,7 @@ static void Print(string id, string step, Tuple<bool, string> answer) =>
 
 /// <summary>
 /// Stands in for the caller's database layer, which the library leaves to its callers: keeps the
-/// work notices in a dictionary by ID.
+/// work notices in a dictionary by ID, and refuses to insert an ID it already holds.
 /// </summary>
 class InMemoryWorkNotifyStore : IDocumentDbHelper<WorkNotify>, IFinishDbHelper
 {
@@ -40,6 +45,10 @@ class InMemoryWorkNotifyStore : IDocumentDbHelper<WorkNotify>, IFinishDbHelper
 
     public Task<Tuple<bool, string>> SaveAsync(WorkNotify document, IPrincipal user, EditMethod oper)
     {
+        if (oper == EditMethod.Insert && Documents.ContainsKey(document.ID))
+        {
+            return Answer(false, $"work notice {document.ID} already exists");
+        }
         Documents[document.ID] = document;
         return Answer(true, "saved");
     }
