@@ -45,7 +45,7 @@ public class FertilizerUnpackStock : BaseTable
     public string? ClearanceCode { get; set; } //报关单号  
 
     /// <summary>
-    /// StringLength and MaxLength both cap this at 40 characters.
+    /// StringLength caps this at 40 characters.
     /// </summary>
     [StringLength(40)]
     public string? SmallDO { get; set; }

@@ -39,8 +39,8 @@ namespace MelsaZo.Models
         public string ClearanceCode { get; set; }
 
         /// <summary>
-        /// Points to OwnershipStock, not FertilizerOwnershipStock, unlike the other fertilizer
-        /// documents.
+        /// Points to OwnershipStock, not FuturesOwnershipStock as the other futures documents
+        /// do.
         /// </summary>
         [MaxLength(40)]
         [Required]

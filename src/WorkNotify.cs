@@ -146,7 +146,7 @@ namespace MelsaZo.Models
         /// <returns></returns>
         public async Task<Tuple<bool, string>> SaveAsync(IDocumentDbHelper<WorkNotify> dbHelper, IPrincipal user, EditMethod oper)
         {
-            // Unlike Unload, these methods are async wrappers that add nothing beyond the helper's
+            // Like Unload's, these methods are async wrappers that add nothing beyond the helper's
             // result.
             return await dbHelper.SaveAsync(this, user, oper);
         }
