@@ -11,7 +11,7 @@ namespace MelsaZo.Models
     {
         /// <summary>
         /// 保存数据
-        /// <para>文件名：FuturesPackUndo_Main.cs</para>
+        /// <para>文件名：FuturesPackUndo.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> SaveAsync(IDocumentDbHelper<FuturesPackUndo> dbHelper, IPrincipal user, EditMethod oper)
         {
@@ -22,7 +22,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 删除数据
-        /// <para>文件名：FuturesPackUndo_Main.cs</para>
+        /// <para>文件名：FuturesPackUndo.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> DeleteAsync(IDocumentDbHelper<FuturesPackUndo> dbHelper, IPrincipal user)
         {
@@ -32,7 +32,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 确认
-        /// <para>文件名：FuturesPackUndo_Main.cs</para>
+        /// <para>文件名：FuturesPackUndo.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> ConfirmAsync(IDocumentDbHelper<FuturesPackUndo> dbHelper, IPrincipal user)
         {
@@ -43,7 +43,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 取消确认
-        /// <para>文件名：FuturesPackUndo_Main.cs</para>
+        /// <para>文件名：FuturesPackUndo.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> CancelConfirmAsync(IDocumentDbHelper<FuturesPackUndo> dbHelper, IPrincipal user)
         {

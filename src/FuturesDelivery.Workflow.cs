@@ -12,7 +12,7 @@ namespace MelsaZo.Models
     {
         /// <summary>
         /// 保存数据
-        /// <para>文件名：FuturesDelivery_Main.cs</para>
+        /// <para>文件名：FuturesDelivery.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> SaveAsync(IDocumentDbHelper<FuturesDelivery> dbHelper, IPrincipal user, EditMethod oper)
         {
@@ -24,7 +24,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 删除数据
-        /// <para>文件名：FuturesDelivery_Main.cs</para>
+        /// <para>文件名：FuturesDelivery.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> DeleteAsync(IDocumentDbHelper<FuturesDelivery> dbHelper, IPrincipal user)
         {
@@ -35,7 +35,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 确认
-        /// <para>文件名：FuturesDelivery_Main.cs</para>
+        /// <para>文件名：FuturesDelivery.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> ConfirmAsync(IDocumentDbHelper<FuturesDelivery> dbHelper, IPrincipal user)
         {
@@ -46,7 +46,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 取消确认
-        /// <para>文件名：FuturesDelivery_Main.cs</para>
+        /// <para>文件名：FuturesDelivery.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> CancelConfirmAsync(IDocumentDbHelper<FuturesDelivery> dbHelper, IPrincipal user)
         {

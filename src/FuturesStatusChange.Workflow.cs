@@ -12,7 +12,7 @@ namespace MelsaZo.Models
     {
         /// <summary>
         /// 保存数据
-        /// <para>文件名：FuturesStatusChange_Main.cs</para>
+        /// <para>文件名：FuturesStatusChange.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> SaveAsync(IDocumentDbHelper<FuturesStatusChange> dbHelper, IPrincipal user, EditMethod oper)
         {
@@ -23,7 +23,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 删除数据
-        /// <para>文件名：FuturesStatusChange_Main.cs</para>
+        /// <para>文件名：FuturesStatusChange.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> DeleteAsync(IDocumentDbHelper<FuturesStatusChange> dbHelper, IPrincipal user)
         {
@@ -34,7 +34,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 确认
-        /// <para>文件名：FuturesStatusChange_Main.cs</para>
+        /// <para>文件名：FuturesStatusChange.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> ConfirmAsync(IDocumentDbHelper<FuturesStatusChange> dbHelper, IPrincipal user)
         {
@@ -45,7 +45,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 取消确认
-        /// <para>文件名：FuturesStatusChange_Main.cs</para>
+        /// <para>文件名：FuturesStatusChange.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> CancelConfirmAsync(IDocumentDbHelper<FuturesStatusChange> dbHelper, IPrincipal user)
         {

@@ -12,7 +12,7 @@ namespace MelsaZo.Models
     {
         /// <summary>
         /// 保存数据
-        /// <para>文件名：FuturesMove_Main.cs</para>
+        /// <para>文件名：FuturesMove.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> SaveAsync(IDocumentDbHelper<FuturesMove> dbHelper, IPrincipal user, EditMethod oper)
         {
@@ -23,7 +23,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 删除数据
-        /// <para>文件名：FuturesMove_Main.cs</para>
+        /// <para>文件名：FuturesMove.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> DeleteAsync(IDocumentDbHelper<FuturesMove> dbHelper, IPrincipal user)
         {
@@ -33,7 +33,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 确认
-        /// <para>文件名：FuturesMove_Main.cs</para>
+        /// <para>文件名：FuturesMove.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> ConfirmAsync(IDocumentDbHelper<FuturesMove> dbHelper, IPrincipal user)
         {
@@ -44,7 +44,7 @@ namespace MelsaZo.Models
 
         /// <summary>
         /// 取消确认
-        /// <para>文件名：FuturesMove_Main.cs</para>
+        /// <para>文件名：FuturesMove.Workflow.cs</para>
         /// </summary>
         public async Task<Tuple<bool, string>> CancelConfirmAsync(IDocumentDbHelper<FuturesMove> dbHelper, IPrincipal user)
         {
