@@ -92,10 +92,10 @@ namespace MelsaZo.Models
         /// DataType here only names a type; eleven digits with three after the point, so at most
         /// 99,999,999.999.
         /// </summary>
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal GrossWeight { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal NetWeight { get; set; }
 
         /// <summary>
@@ -103,10 +103,10 @@ namespace MelsaZo.Models
         /// </summary>
         public int OriginalQty { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal OriginalGrossWeight { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal OriginalNetWeight { get; set; }
 
         /// <summary>

@@ -31,10 +31,10 @@ namespace MelsaZo.Models
         /// </summary>
         public int OriginalQty { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal OriginalGrossWeight { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal OriginalNetWeight { get; set; }
 
         [Required(AllowEmptyStrings = false)]
@@ -49,10 +49,10 @@ namespace MelsaZo.Models
 
         public int Qty { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal GrossWeight { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal NetWeight { get; set; }
 
     }

@@ -36,19 +36,19 @@ namespace MelsaZo.Models
         /// </summary>
         public int OriginalQty { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal OriginalGrossWeight { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal OriginalNetWeight { get; set; }
 
 
         public int Qty { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal GrossWeight { get; set; }
 
-        [DataType(("decimal(11,3)"))]
+        [DataType("decimal(11,3)")]
         public decimal NetWeight { get; set; }
         /// <summary>
         /// A plain integer, not a key to another record.
