@@ -19,15 +19,14 @@ foreach (var notice in notices)
         errors.ForEach(error => Console.WriteLine($"  {error.ErrorMessage}"));
         continue;
     }
-    IDocument<WorkNotify> document = notice;
-    var saved = await document.SaveAsync(store, user, EditMethod.Insert);
+    var saved = await notice.SaveAsync(store, user, EditMethod.Insert);
     Print(notice.ID, "save", saved);
     if (!saved.Item1)
     {
         continue;
     }
-    Print(notice.ID, "confirm", await document.ConfirmAsync(store, user));
-    Print(notice.ID, "finish", await ((IFinish)notice).FinishAsync(store, user));
+    Print(notice.ID, "confirm", await notice.ConfirmAsync(store, user));
+    Print(notice.ID, "finish", await notice.FinishAsync(store, user));
 }
 
 Console.WriteLine(JsonSerializer.Serialize(store.Documents.Values, new JsonSerializerOptions { WriteIndented = true }));
